@@ -18,9 +18,7 @@ namespace Kapcsolatok
 
         private void üzletiToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Local variable hides the field; windows opened here are never the one the font
-            // command targets.
-            ÜzletiKapcsolatok form2 = new ÜzletiKapcsolatok();
+            form2 = new ÜzletiKapcsolatok();
             form2.MdiParent = this;
             form2.Show();
         }
