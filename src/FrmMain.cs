@@ -9,7 +9,7 @@ namespace Kapcsolatok
         /// <summary>
         /// Target window for the font command.
         /// </summary>
-        public ÜzletiKapcsolatok form2 = new ÜzletiKapcsolatok();
+        public ÜzletiKapcsolatok üzletiAblak = new ÜzletiKapcsolatok();
 
         public FrmMain()
         {
@@ -18,9 +18,9 @@ namespace Kapcsolatok
 
         private void üzletiToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            form2 = new ÜzletiKapcsolatok();
-            form2.MdiParent = this;
-            form2.Show();
+            üzletiAblak = new ÜzletiKapcsolatok();
+            üzletiAblak.MdiParent = this;
+            üzletiAblak.Show();
         }
 
         private void vízesésToolStripMenuItem_Click(object sender, EventArgs e)
@@ -41,18 +41,18 @@ namespace Kapcsolatok
         private void fontBeállításToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Reopens a closed notes window, since a disposed form cannot be shown again.
-            if (form2.IsDisposed)
+            if (üzletiAblak.IsDisposed)
             {
-                form2 = new ÜzletiKapcsolatok();
+                üzletiAblak = new ÜzletiKapcsolatok();
             }
-            form2.MdiParent = this;
-            form2.Show();
-            form2.fontDialog1 = new FontDialog();
+            üzletiAblak.MdiParent = this;
+            üzletiAblak.Show();
+            üzletiAblak.fontDialog1 = new FontDialog();
             // Both operands are always evaluated because of the non-short-circuit &, so the dialog
             // always opens; the font is applied only on OK with non-empty notes.
-            if (form2.fontDialog1.ShowDialog() == DialogResult.OK & !String.IsNullOrEmpty(form2.Jegyzet.Text))
+            if (üzletiAblak.fontDialog1.ShowDialog() == DialogResult.OK & !String.IsNullOrEmpty(üzletiAblak.Jegyzet.Text))
             {
-                form2.Jegyzet.SelectionFont = form2.fontDialog1.Font;
+                üzletiAblak.Jegyzet.SelectionFont = üzletiAblak.fontDialog1.Font;
             }
         }
     }
